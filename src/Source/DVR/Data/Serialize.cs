@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+
+namespace DVR.Data
+{
+    class Serialize
+    {
+
+        public static int Save(object classe, String filename)
+        {
+            Stream TestFileStream = null;
+            try
+            {
+                TestFileStream = File.OpenWrite(filename);
+                if (TestFileStream != null)
+                {
+                    IFormatter formatter = new BinaryFormatter();
+                    formatter.Serialize(TestFileStream, classe);
+                    TestFileStream.Close();
+                    return 1;
+                }
+                else
+                    return -1;
+            }
+            catch (Exception exp)
+            {
+                Log.LogError("Serialize-DVRSave", exp);
+                MessageBox.Show("(Code: S01) C'è stato un errore durante la serializzazione; vedere l'eventviewer per maggiori dettagli.",
+                    Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (TestFileStream != null)
+                    TestFileStream.Close();
+                return -1;
+            }
+        }
+
+        public static Object Load(String filename)
+        {
+            if (File.Exists(filename)== true)
+            {
+                Stream TestFileStream = File.Open(filename, FileMode.Open);
+                Object d = null;
+                try
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    d = formatter.Deserialize(TestFileStream);
+                }
+                catch (SerializationException ex)
+                {
+                    Log.LogError("Serialize-DVRLoad", ex);
+                    MessageBox.Show("(Code: S02) C'è stato un errore durante la deserializzazione; vedere l'eventviewer per maggiori dettagli.",
+                         Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return d;
+                }
+                finally
+                {
+                    TestFileStream.Close();
+                }
+                return d;
+            }
+            else
+                return null;
+        }
+    }
+}
