@@ -37,7 +37,7 @@ namespace DVR
         public void loadData(stNomine _data)
         {
             if (_data.Spp) ckbSPPY.Checked = true; else ckbSPPN.Checked = true;
-            if(datore.Equals("")) tbRspp.Text = _data.RSPP;
+            if(!ckbSPPY.Checked) tbRspp.Text = _data.RSPP;
             ckbInterno.Checked = _data.RsppInterno;
             if (_data.DataRSPP.Trim() != "")
             {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Reflection;
 using System.Windows.Forms;
-using XP;
 
 namespace DVR {
   public partial class ucTessera:UserControl {

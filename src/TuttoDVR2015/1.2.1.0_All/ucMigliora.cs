@@ -75,7 +75,7 @@ namespace DVR
                     if (parent.panelData.Contains(keyList[i]))
                         tmpStParte = (stParte)parent.panelData[keyList[i]];
                     else
-                        break;
+                        continue;
                 }
                 XmlNode n = xmlDoc.DocumentElement.SelectSingleNode("famiglia[@id='" + (i + 1) + "']");
                 string[] vers = tmpStParte.Pericoli.Split('|');
