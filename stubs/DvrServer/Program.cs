@@ -41,7 +41,8 @@ namespace DvrServer
 
                     StringBuilder testo = new StringBuilder();
                     foreach (string campo in campi.AllKeys)
-                        testo.AppendLine(campo + "=" + campi[campo]);
+                        if (campo != null)
+                            testo.AppendLine(campo + "=" + campi[campo]);
                     string file = Path.Combine(cartella, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".txt");
                     File.WriteAllText(file, testo.ToString(), Encoding.UTF8);
 

@@ -12,15 +12,22 @@ namespace DVR.Tests
     internal static class Aiuti
     {
         // Sotto Mono Application.StartupPath è la cartella del test host, non quella dei test:
-        // vi si copia Resources/Pericoli.xml, che il programma legge da lì.
+        // vi si copia per la durata dei test Resources/Pericoli.xml, che il programma legge da lì.
         static Aiuti()
         {
             string origine = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources");
             string destinazione = Path.Combine(Application.StartupPath, "Resources");
             if (Path.GetFullPath(origine) != Path.GetFullPath(destinazione))
             {
+                bool nuova = !Directory.Exists(destinazione);
+                string copia = Path.Combine(destinazione, "Pericoli.xml");
                 Directory.CreateDirectory(destinazione);
-                File.Copy(Path.Combine(origine, "Pericoli.xml"), Path.Combine(destinazione, "Pericoli.xml"), true);
+                File.Copy(Path.Combine(origine, "Pericoli.xml"), copia, true);
+                AppDomain.CurrentDomain.DomainUnload += delegate
+                {
+                    File.Delete(copia);
+                    if (nuova) Directory.Delete(destinazione);
+                };
             }
         }
 
