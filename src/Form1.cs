@@ -29,7 +29,7 @@ namespace DVR
             panelData = (Hashtable)Serialize.Load(fileDati) ?? new Hashtable();
             foreach (Control xpp in xpPanelGroup1.Controls)
                 foreach (Control link in xpp.Controls)
-                    if (Array.IndexOf(obbligatorie, link.Tag) >= 0 && panelData.Contains(link.Tag) && sezioneCompleta((string)link.Tag))
+                    if (Array.IndexOf(obbligatorie, link.Tag) >= 0 && sezioneCompleta((string)link.Tag))
                         link.Text = link.Text.Replace(" *", "");
             if (panelData.Contains("privacy") && ((stPrivacy)panelData["privacy"]).Agree)
                 enablePanel();
