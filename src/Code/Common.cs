@@ -36,6 +36,21 @@ namespace DVR
         }
 
         /// <summary>
+        /// verifica che il Leave di un campo sia un'uscita vera: sotto Mono il Leave arriva anche al campo
+        /// verso cui andava il focus quando un altro Leave, dopo il suo messaggio, riporta il focus indietro,
+        /// e al campo attivo quando la finestra si riattiva alla chiusura di un messaggio
+        /// </summary>
+        /// <param name="campo">il controllo che riceve il Leave</param>
+        /// <returns>TRUE se il focus lascia il campo per un altro controllo, FALSE altrimenti</returns>
+        public static bool LasciaCampo(Control campo)
+        {
+            Control attivo = campo.FindForm();
+            while (attivo is ContainerControl && ((ContainerControl)attivo).ActiveControl != null)
+                attivo = ((ContainerControl)attivo).ActiveControl;
+            return attivo != campo && (campo.Focused || attivo.Focused);
+        }
+
+        /// <summary>
         /// effettua il replace dei segnaposti nel file formattato HTML inserendo i dati delle sezioni
         /// </summary>
         /// <param name="hdata">i dati inseriti nelle sezioni del documento</param>

@@ -50,7 +50,7 @@ namespace DVR.Tests
             return form;
         }
 
-        // esegue l'azione chiudendo il MessageBox che mostra; ne restituisce il testo (null se non ne mostra)
+        // esegue l'azione chiudendo i MessageBox che mostra; ne restituisce i testi, uno per riga (null se non ne mostra)
         internal static string Messaggio(Action azione)
         {
             string testo = null;
@@ -61,8 +61,8 @@ namespace DVR.Tests
                 foreach (Form form in Application.OpenForms)
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        testo = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                        timer.Stop();
+                        string riga = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        testo = testo == null ? riga : testo + "\n" + riga;
                         form.Close();
                         break;
                     }

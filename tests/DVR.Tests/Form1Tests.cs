@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace DVR.Tests
@@ -51,6 +52,27 @@ namespace DVR.Tests
             Assert.Equal("Alcuni campi non sono correttamente compilati.", messaggio);
             Assert.False(form.linkLblDati.Enabled);
             Assert.True(form.linkLblPrivacy.Enabled);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void CodiceFiscaleErratoMostraIlMessaggioUnaVoltaERestaNelCampo()
+        {
+            Form1 form = Aiuti.NuovoForm();
+            form.mostraSezione("privacy");
+            ucPrivacy privacy = (ucPrivacy)form.panelTable["privacy"];
+            TextBox tbCF = (TextBox)privacy.Controls.Find("tbCF", true)[0];
+            privacy.tbName.Text = "Mario Rossi";
+            tbCF.Text = "ABC123";
+            tbCF.Focus();
+            string messaggi = Aiuti.Messaggio(() =>
+            {
+                privacy.SelectNextControl(tbCF, true, true, true, true);
+                // come fa Mono quando la finestra si riattiva alla chiusura del messaggio
+                form.ActiveControl = privacy;
+            });
+            Assert.Equal("Il codice fiscale inserito non è valido.", messaggi);
+            Assert.True(tbCF.Focused);
             form.Dispose();
         }
 

@@ -160,6 +160,8 @@ namespace DVR
 
 		private void tbCF_Leave(object sender, System.EventArgs e)
 		{			
+			if (!Common.LasciaCampo(tbCF))
+				return;
 			if (!Common.CheckCF(tbCF.Text.Trim()))
 			{
 				MessageBox.Show("Il codice fiscale inserito non è valido.",Form1.TITLE,MessageBoxButtons.OK,MessageBoxIcon.Hand);
@@ -181,6 +183,8 @@ namespace DVR
 
 		private void tbName_Leave(object sender, System.EventArgs e)
 		{
+			if (!Common.LasciaCampo(tbName))
+				return;
 			if (tbName.Text.Trim()=="")
 			{
 				MessageBox.Show("Devi inserire un nominativo.",Form1.TITLE,MessageBoxButtons.OK,MessageBoxIcon.Hand);
@@ -243,6 +247,8 @@ namespace DVR
 
 		private void tbDitta_Leave(object sender, System.EventArgs e)
 		{
+			if (!Common.LasciaCampo(tbDitta))
+				return;
 			if (tbDitta.Text.Trim()=="")
 			{
 				MessageBox.Show("Devi inserire il nome della ditta.",Form1.TITLE,MessageBoxButtons.OK,MessageBoxIcon.Hand);
@@ -264,6 +270,8 @@ namespace DVR
 
 		private void tbPIva_Leave(object sender, System.EventArgs e)
 		{
+			if (!Common.LasciaCampo(tbPIva))
+				return;
 			if ((tbPIva.Text.Trim()=="")||(tbPIva.Text.Length<11))
 			{
 				MessageBox.Show("Devi inserire un numero di partita Iva valido.",Form1.TITLE,MessageBoxButtons.OK,MessageBoxIcon.Hand);
@@ -285,6 +293,8 @@ namespace DVR
 
 		private void dtpData_Leave(object sender, System.EventArgs e)
 		{
+			if (!Common.LasciaCampo(dtpData))
+				return;
 			if (dtpData.Text=="")
 			{
 				MessageBox.Show("Devi scegliere una data.",Form1.TITLE,MessageBoxButtons.OK,MessageBoxIcon.Hand);

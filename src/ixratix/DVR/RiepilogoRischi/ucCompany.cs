@@ -221,6 +221,8 @@ namespace DVR
 
         private void tb_mail_Leave(object sender, EventArgs e)
         {
+            if (!Common.LasciaCampo(tb_mail))
+                return;
             if (!Common.CheckMail(tb_mail.Text.Trim()))
             {
                 MessageBox.Show("L'indirizzo mail inserito non è valido.",
