@@ -99,6 +99,8 @@ namespace DVR
             if (nuova)
                 sezione = creaSezione(key);
 
+            // nascosta finché è caricata: sotto Mono un TextBox multiriga aggiunto a un controllo visibile va a capo a una larghezza errata
+            sezione.Visible = false;
             panelHome.Controls.Clear();
             sezione.Dock = DockStyle.Fill;
             panelHome.Controls.Add(sezione);
@@ -112,6 +114,7 @@ namespace DVR
                 ((ucMigliora)sezione).createStructure(this);
             else if (nuova && panelData.Contains(key))
                 sezione.GetType().GetMethod("loadData").Invoke(sezione, new object[] { panelData[key] });
+            sezione.Visible = true;
         }
 
         private Control creaSezione(string key)

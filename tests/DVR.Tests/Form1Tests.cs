@@ -77,6 +77,16 @@ namespace DVR.Tests
         }
 
         [Fact]
+        public void TestiDellaSezioneVannoACapoAllaLarghezzaDelCampo()
+        {
+            Form1 form = Aiuti.NuovoForm();
+            form.mostraSezione("privacy");
+            TextBox tbTesto1 = (TextBox)form.panelHome.Controls.Find("tbTesto1", true)[0];
+            Assert.InRange(tbTesto1.GetLineFromCharIndex(tbTesto1.Text.Length - 1), 0, 5);
+            form.Dispose();
+        }
+
+        [Fact]
         public void ParteIncompletaMostraIlMessaggioETieneAsterisco()
         {
             Form1 form = Aiuti.NuovoForm();
