@@ -113,7 +113,12 @@ namespace DVR
             if (key == "migliora")
                 ((ucMigliora)sezione).createStructure(this);
             else if (nuova && panelData.Contains(key))
+            {
+                // mostrata un attimo perché i controlli abbiano l'handle: sotto Mono un DateTimePicker senza handle ha Text vuoto
+                sezione.Visible = true;
+                sezione.Visible = false;
                 sezione.GetType().GetMethod("loadData").Invoke(sezione, new object[] { panelData[key] });
+            }
             sezione.Visible = true;
         }
 

@@ -26,6 +26,8 @@ namespace DVR.Tests
             Assert.Equal("Dati aziendali", secondo.linkLblDati.Text);
             Assert.Equal("Parte 1: luoghi di lavoro", secondo.linkLblParte1.Text);
             Assert.EndsWith(" *", secondo.linkLabelParte2.Text);
+            Assert.Null(Aiuti.Messaggio(() => secondo.mostraSezione("privacy")));
+            Assert.True(secondo.linkLblDati.Enabled);
 
             secondo.mostraSezione("daticom");
             Assert.Equal("Via Po 2, Milano", ((ucCompany)secondo.panelTable["daticom"]).getData().SedeOp);
