@@ -95,7 +95,10 @@ namespace DVR
             Control sezione = (Control)panelTable[key];
             bool nuova = sezione == null || key == "migliora";
             if (sezione != null && key == "migliora")
+            {
                 panelData["migliora"] = ((ucMigliora)sezione).getData();
+                sezione.Dispose();
+            }
             if (nuova)
                 sezione = creaSezione(key);
 

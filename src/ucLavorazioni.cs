@@ -213,6 +213,7 @@ namespace DVR {
         private void btnDelete_Click(object sender, EventArgs e) {
             countLav--;
             this.Controls.Remove(listGb[listGb.Count - 1]);
+            listGb[listGb.Count - 1].Dispose();
             listGb.RemoveAt(listGb.Count - 1);
             btnAdd.Location = new Point(btnAdd.Left, this.AutoScrollPosition.Y + 491 + (countLav * 454) + (countLav * 3));
             btnDelete.Location = new Point(btnDelete.Left, this.AutoScrollPosition.Y + 491 + (countLav * 454) + (countLav * 3));

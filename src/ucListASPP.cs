@@ -41,6 +41,7 @@ namespace DVR {
                 tbName.Text = _data.Elenco[0].Nome;
                 if (_data.Elenco[0].Data.Trim() != "") {
                     dtpAspp.Checked = true;
+                    dtpAspp.Format = DateTimePickerFormat.Short;
                     dtpAspp.Text = _data.Elenco[0].Data;
                 }
                 checkBox1.Checked = _data.Elenco[0].NoData;
@@ -134,6 +135,7 @@ namespace DVR {
                 dtpData.Format = DateTimePickerFormat.Custom;
                 dtpData.CustomFormat = " ";
             } else {
+                dtpData.Format = DateTimePickerFormat.Short;
                 dtpData.Text = data;
                 dtpData.Checked = true;
             }
@@ -154,6 +156,7 @@ namespace DVR {
         private void btnDelete_Click(object sender, EventArgs e) {
             countDip--;
             this.Controls.Remove(listGb[listGb.Count - 1]);
+            listGb[listGb.Count - 1].Dispose();
             listGb.RemoveAt(listGb.Count - 1);
             btnAdd.Location = new Point(btnAdd.Left, (this.AutoScrollPosition.Y + 89 + countDip * 70 + countDip * 3));
             btnDelete.Location = new Point(btnDelete.Left, (this.AutoScrollPosition.Y + 89 + countDip * 70 + countDip * 3));

@@ -41,8 +41,9 @@ namespace DVR
             ckbInterno.Checked = _data.RsppInterno;
             if (_data.DataRSPP.Trim() != "")
             {
-                dtpRspp.Text = _data.DataRSPP;
                 dtpRspp.Checked = true;
+                dtpRspp.Format = DateTimePickerFormat.Short;
+                dtpRspp.Text = _data.DataRSPP;
             }
             checkBox1.Checked = _data.NoRspp;
 
@@ -52,8 +53,9 @@ namespace DVR
             tbRLS.Text = _data.RLS;
             if (_data.DataRLS.Trim() != "")
             {
-                dtpRls.Text = _data.DataRLS;
                 dtpRls.Checked = true;
+                dtpRls.Format = DateTimePickerFormat.Short;
+                dtpRls.Text = _data.DataRLS;
             }
             checkBox3.Checked = _data.NoRls;
         }
@@ -145,37 +147,37 @@ namespace DVR
             {
                 if(showmsg)
                     MessageBox.Show("Devi selezionare se il Datore di Lavoro svolge o meno i compiti di SPP.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckbSPPY.Focus();
+                if (showmsg) ckbSPPY.Focus();
                 return false;
             }
             else if (tbRspp.Text.Trim() == "")
             {
                 if(showmsg)
                     MessageBox.Show("Devi inserire il responsabile del Servizio di Prevenzione e Protezione dai rischi.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbRspp.Focus();
-                tbRspp.SelectAll();
+                if (showmsg) tbRspp.Focus();
+                if (showmsg) tbRspp.SelectAll();
                 return false;
             }
             else if (!dtpRspp.Checked && !checkBox1.Checked)
             {
                 if(showmsg)
                     MessageBox.Show("Devi inserire una data per l'attestato del RSPP o selezionare che non è stato ancora effettuato.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                dtpRspp.Focus();
+                if (showmsg) dtpRspp.Focus();
                 return false;
             }
             else if (tbRLS.Text.Trim() == "")
             {
                 if(showmsg)
                     MessageBox.Show("Devi inserire il nominativo del RLS / RLST.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbRLS.Focus();
-                tbRLS.SelectAll();
+                if (showmsg) tbRLS.Focus();
+                if (showmsg) tbRLS.SelectAll();
                 return false;
             }
             else if (!dtpRls.Checked && !checkBox3.Checked)
             {
                 if(showmsg)
                     MessageBox.Show("Devi inserire una data per l'attestato del RLS o selezionare che non è stato ancora effettuato.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                dtpRls.Focus();
+                if (showmsg) dtpRls.Focus();
                 return false;
             }
             return true;

@@ -141,7 +141,7 @@ namespace DVR
                 if(showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb1Y.Focus();
+                if (showmsg) ckb1Y.Focus();
                 return false;
             }
             else if (!ckb2Y.Checked && !ckb2N.Checked)
@@ -149,7 +149,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb2Y.Focus();
+                if (showmsg) ckb2Y.Focus();
                 return false;
             }
             else if (!ckb3Y.Checked && !ckb3N.Checked)
@@ -157,7 +157,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb3Y.Focus();
+                if (showmsg) ckb3Y.Focus();
                 return false;
             }
             else if (!ckb4Y.Checked && !ckb4N.Checked)
@@ -165,7 +165,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb4Y.Focus();
+                if (showmsg) ckb4Y.Focus();
                 return false;
             }
             else if (!ckb5Y.Checked && !ckb5N.Checked)
@@ -173,7 +173,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb5Y.Focus();
+                if (showmsg) ckb5Y.Focus();
                 return false;
             }
             else if (!ckb6Y.Checked && !ckb6N.Checked)
@@ -181,7 +181,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb6Y.Focus();
+                if (showmsg) ckb6Y.Focus();
                 return false;
             }
             else if (!ckb7Y.Checked && !ckb7N.Checked)
@@ -189,7 +189,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb7Y.Focus();
+                if (showmsg) ckb7Y.Focus();
                 return false;
             }
             else if (!ckb8Y.Checked && !ckb8N.Checked)
@@ -197,7 +197,7 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                ckb8Y.Focus();
+                if (showmsg) ckb8Y.Focus();
                 return false;
             }
             else return true;

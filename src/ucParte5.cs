@@ -148,98 +148,98 @@ namespace DVR
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb1Y.Focus();
+                if (showmsg) ckb1Y.Focus();
                 return false;
             }
             else if (!ckb2Y.Checked && !ckb2N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb2Y.Focus();
+                if (showmsg) ckb2Y.Focus();
                 return false;
             }
             else if (!ckb3Y.Checked && !ckb3N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb3Y.Focus();
+                if (showmsg) ckb3Y.Focus();
                 return false;
             }
             else if (!ckb4Y.Checked && !ckb4N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb4Y.Focus();
+                if (showmsg) ckb4Y.Focus();
                 return false;
             }
             else if (!ckb5Y.Checked && !ckb5N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb5Y.Focus();
+                if (showmsg) ckb5Y.Focus();
                 return false;
             }
             else if (!ckb6Y.Checked && !ckb6N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb6Y.Focus();
+                if (showmsg) ckb6Y.Focus();
                 return false;
             }
             else if (!ckb7Y.Checked && !ckb7N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb7Y.Focus();
+                if (showmsg) ckb7Y.Focus();
                 return false;
             }
             else if (!ckb8Y.Checked && !ckb8N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb8Y.Focus();
+                if (showmsg) ckb8Y.Focus();
                 return false;
             }
             else if (!ckb9Y.Checked && !ckb9N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb9Y.Focus();
+                if (showmsg) ckb9Y.Focus();
                 return false;
             }
             else if (!ckb10Y.Checked && !ckb10N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb10Y.Focus();
+                if (showmsg) ckb10Y.Focus();
                 return false;
             }
             else if (!ckb11Y.Checked && !ckb11N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb11Y.Focus();
+                if (showmsg) ckb11Y.Focus();
                 return false;
             }
             else if (!ckb12Y.Checked && !ckb12N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb12Y.Focus();
+                if (showmsg) ckb12Y.Focus();
                 return false;
             }
             else if (!ckb13Y.Checked && !ckb13N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb13Y.Focus();
+                if (showmsg) ckb13Y.Focus();
                 return false;
             }
             else if (!ckb14Y.Checked && !ckb14N.Checked)
             {
                 if (showmsg)
                     MessageBox.Show("Devi selezionare se il pericolo è presente o meno.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ckb14Y.Focus();
+                if (showmsg) ckb14Y.Focus();
                 return false;
             }
             else

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Reflection;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Web;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -30,7 +31,7 @@ namespace DVR
         /// <returns>TRUE se sintatticamente corretto o vuoto, FALSE altrimenti</returns>
         public static bool CheckMail(string mail)
         {
-            Regex reg = new Regex(@"^[_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4})$");
+            Regex reg = new Regex(@"^[_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4})$", RegexOptions.IgnoreCase);
             if (mail != "" && !reg.IsMatch(mail)) return false;
             else return true;
         }
@@ -71,12 +72,12 @@ namespace DVR
                 stDatiCompany t = (stDatiCompany)hdata["daticom"];
                 data = data.Replace("@ragsoc", t.RagSoc.Replace("<", "&lt;").Replace(">", "&gt;"));
                 data = data.Replace("@attivita", t.Attivita.Replace("<", "&lt;").Replace(">", "&gt;"));
-                data = data.Replace("@ateco", t.CodAteco);
-                data = data.Replace("@titolare", t.Titolare);
+                data = data.Replace("@ateco", t.CodAteco.Replace("<", "&lt;").Replace(">", "&gt;"));
+                data = data.Replace("@titolare", t.Titolare.Replace("<", "&lt;").Replace(">", "&gt;"));
                 data = data.Replace("@sedleg", t.SedeLeg.Replace("<", "&lt;").Replace(">", "&gt;"));
                 data = data.Replace("@sedop", t.SedeOp.Replace("<", "&lt;").Replace(">", "&gt;"));
-                data = data.Replace("@datore", t.DatoreLavoro);
-                postquery += "&ragsoc=" + t.RagSoc + "&attivita=" + t.Attivita + "&ateco=" + t.CodAteco + "&titolare=" + t.Titolare + "&sedleg=" + t.SedeLeg + "&sedop=" + t.SedeOp + "&datore=" + t.DatoreLavoro + "&mail=" + t.Mail;
+                data = data.Replace("@datore", t.DatoreLavoro.Replace("<", "&lt;").Replace(">", "&gt;"));
+                postquery += "&ragsoc=" + HttpUtility.UrlEncode(t.RagSoc) + "&attivita=" + HttpUtility.UrlEncode(t.Attivita) + "&ateco=" + HttpUtility.UrlEncode(t.CodAteco) + "&titolare=" + HttpUtility.UrlEncode(t.Titolare) + "&sedleg=" + HttpUtility.UrlEncode(t.SedeLeg) + "&sedop=" + HttpUtility.UrlEncode(t.SedeOp) + "&datore=" + HttpUtility.UrlEncode(t.DatoreLavoro) + "&mail=" + HttpUtility.UrlEncode(t.Mail);
 
             }
             else
@@ -104,9 +105,9 @@ namespace DVR
                     data = data.Replace("@sppy", "");
                 }
                 data = data.Replace("@rspp", n.RSPP);
-                postquery += "&rspp=" + n.RSPP;
+                postquery += "&rspp=" + HttpUtility.UrlEncode(n.RSPP);
                 if(n.DataRSPP.Trim()!="")
-                    postquery += "&datarspp=" + n.DataRSPP;
+                    postquery += "&datarspp=" + HttpUtility.UrlEncode(n.DataRSPP);
                 if (n.RsppInterno)
                 {
                     data = data.Replace("@crsppy", "checked");
@@ -128,7 +129,7 @@ namespace DVR
                             if(a.Elenco[i].Nome.Trim()!="")
                             { 
                                 s += a.Elenco[i].Nome.Trim() + "; ";
-                                postquery += "&aspp[" + i + "]=" + a.Elenco[i].Nome + "&dataaspp[" + i + "]=" + a.Elenco[i].Data.Trim();
+                                postquery += "&aspp[" + i + "]=" + HttpUtility.UrlEncode(a.Elenco[i].Nome) + "&dataaspp[" + i + "]=" + HttpUtility.UrlEncode(a.Elenco[i].Data.Trim());
                             }
                     }
                     if (!s.Equals("")) s = s.Substring(0, s.Length - 2);
@@ -146,7 +147,7 @@ namespace DVR
                             if (p.Elenco[i].Nome.Trim() != "")
                             {
                                 s += p.Elenco[i].Nome.Trim() + "; ";
-                                postquery += "&psoc[" + i + "]=" + p.Elenco[i].Nome + "&datapsoc[" + i + "]=" + p.Elenco[i].Data.Trim();
+                                postquery += "&psoc[" + i + "]=" + HttpUtility.UrlEncode(p.Elenco[i].Nome) + "&datapsoc[" + i + "]=" + HttpUtility.UrlEncode(p.Elenco[i].Data.Trim());
                             }
                     }
                     if (!s.Equals("")) s = s.Substring(0, s.Length - 2);
@@ -164,7 +165,7 @@ namespace DVR
                             if (i.Elenco[j].Nome.Trim() != "")
                             {
                                 s += i.Elenco[j].Nome.Trim() + "; ";
-                                postquery += "&incendio[" + j + "]=" + i.Elenco[j].Nome + "&dataincendio[" + j + "]=" + i.Elenco[j].Data.Trim();
+                                postquery += "&incendio[" + j + "]=" + HttpUtility.UrlEncode(i.Elenco[j].Nome) + "&dataincendio[" + j + "]=" + HttpUtility.UrlEncode(i.Elenco[j].Data.Trim());
                             }
                     }
                     if (!s.Equals("")) s = s.Substring(0, s.Length - 2);
@@ -173,11 +174,11 @@ namespace DVR
                 else
                     data = data.Replace("@incendio", " ");
                 data = data.Replace("@medico", n.Medico);
-                postquery += "&medico=" + n.Medico;
+                postquery += "&medico=" + HttpUtility.UrlEncode(n.Medico);
                 data = data.Replace("@rls", n.RLS);
-                postquery += "&rls=" + n.RLS;
+                postquery += "&rls=" + HttpUtility.UrlEncode(n.RLS);
                 if (n.DataRLS.Trim() != "")
-                    postquery += "&datarls=" + n.DataRLS;
+                    postquery += "&datarls=" + HttpUtility.UrlEncode(n.DataRLS);
             }
             else
             {
@@ -197,10 +198,10 @@ namespace DVR
                 stLavorazione l = (stLavorazione)hdata["lavorazioni"];
                 int cont = 1;
                 string s = "<table class=\"nobd\" width=\"100%\"><tr><td colspan=\"3\" style=\"text-align:center\"><b>Ciclo lavorativo/attivit&agrave;:</b> " + l.Ciclo + "</td></tr>";
-                postquery += "&ciclo=" + l.Ciclo;
+                postquery += "&ciclo=" + HttpUtility.UrlEncode(l.Ciclo);
                 foreach (stListLavorazioni x in l.Other)
                 {
-                    postquery += "&lavfasi[" + (cont - 1) + "]=" + x.Fasi + "&lavdescr[" + (cont - 1) + "]=" + x.Descrizione + "&lavarea[" + (cont - 1) + "]=" + x.Area + "&lavmac[" + (cont - 1) + "]=" + x.Macchine + "&lavmat[" + (cont - 1) + "]=" + x.Materie + "&lavman[" + (cont - 1) + "]=" + x.Mansioni;
+                    postquery += "&lavfasi[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Fasi) + "&lavdescr[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Descrizione) + "&lavarea[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Area) + "&lavmac[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Macchine) + "&lavmat[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Materie) + "&lavman[" + (cont - 1) + "]=" + HttpUtility.UrlEncode(x.Mansioni);
                     if (cont > 1 && cont % 2 == 1)
                         s += "</table><div style=\"page-break-after:always\" /><table class=\"nobd\" width=\"100%\"> ";
                     s += "<tr><td style=\"text-align:center\" width=\"2%\"><b>1</b></td><td width=\"100px\"><b>Fasi del ciclo lavorativo/attivit&agrave;</b></td><td width=\"465px\">" + x.Fasi + "</td></tr>";
@@ -403,7 +404,7 @@ namespace DVR
                 int cont = 1;
                 for (int i = 0; i < elenco.Count; i++)
                 {
-                    postquery += "&migarea[" + i + "]=" + m.Lista[elenco[i] - 1].Area + "&migmans[" + i + "]=" + m.Lista[elenco[i] - 1].Mansioni + "&migper[" + i + "]=" + strperic[i] + "&migstru[" + i + "]=" + m.Lista[elenco[i] - 1].Strumenti + "&migmis[" + i + "]=" + m.Lista[elenco[i] - 1].Misure + "&migmig[" + i + "]=" + m.Lista[elenco[i] - 1].Migliorie + "&miginc[" + i + "]=" + m.Lista[elenco[i] - 1].Incaricati + "&migdata[" + i + "]=" + m.Lista[elenco[i] - 1].Data;
+                    postquery += "&migarea[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Area) + "&migmans[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Mansioni) + "&migper[" + i + "]=" + HttpUtility.UrlEncode(strperic[i]) + "&migstru[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Strumenti) + "&migmis[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Misure) + "&migmig[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Migliorie) + "&miginc[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Incaricati) + "&migdata[" + i + "]=" + HttpUtility.UrlEncode(m.Lista[elenco[i] - 1].Data);
                     s += "<tr><td colspan=\"3\" style=\"text-align:center\"><b>Valutazione dei rischi e misure attuate</b></td></tr>";
                     s += "<tr><td style=\"text-align:center\" width=\"2%\"><b>1</b></td><td width=\"120px\"><b>Area/Reparto/Luogo di lavoro</b></td><td>" + m.Lista[elenco[i] - 1].Area + "</td></tr>";
                     s += "<tr><td style=\"text-align:center\">2</td><td><b>Mansioni/Postazioni (1)</b></td><td>" + m.Lista[elenco[i] - 1].Mansioni + "</td></tr>";

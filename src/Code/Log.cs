@@ -7,16 +7,20 @@ namespace DVR
     {
         public static void LogError(string method, System.Exception err)
         {
-            EventLog log = new EventLog("DVR");
-            log.Source = method;
-            log.WriteEntry(err.Message, EventLogEntryType.Error);
+            using (EventLog log = new EventLog("DVR"))
+            {
+                log.Source = method;
+                log.WriteEntry(err.Message, EventLogEntryType.Error);
+            }
         }
 
         public static void LogInfo(string method, string message)
         {
-            EventLog log = new EventLog("DVR");
-            log.Source = method;
-            log.WriteEntry(message, EventLogEntryType.Information);
+            using (EventLog log = new EventLog("DVR"))
+            {
+                log.Source = method;
+                log.WriteEntry(message, EventLogEntryType.Information);
+            }
         }
     }
 }

@@ -52,6 +52,7 @@ namespace DVR
                 if (_data.Elenco[0].Data.Trim() != "")
                 {
                     dtpPrimo.Checked = true;
+                    dtpPrimo.Format = DateTimePickerFormat.Short;
                     dtpPrimo.Text = _data.Elenco[0].Data;
                 }
                 for (int i = 1; i < _data.Elenco.Count; i++)
@@ -158,6 +159,7 @@ namespace DVR
             }
             else
             {
+                dtpData.Format = DateTimePickerFormat.Short;
                 dtpData.Text = data;
                 dtpData.Checked = true;
             }
@@ -185,6 +187,7 @@ namespace DVR
         {
             countNomine--;
             this.Controls.Remove(listGb[listGb.Count - 1]);
+            listGb[listGb.Count - 1].Dispose();
             listGb.RemoveAt(listGb.Count - 1);
 
             btnAdd.Location = new Point(btnAdd.Left, this.AutoScrollPosition.Y + 89 + (countNomine * 70) + (countNomine * 3));
@@ -285,8 +288,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire almeno un addetto al Servizio di Pronto Soccorso.", Form1.TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbName.Focus();
-                tbName.SelectAll();
+                if (showmsg) tbName.Focus();
+                if (showmsg) tbName.SelectAll();
 
                 return false;
             }

@@ -62,6 +62,7 @@ namespace DVR
                 if (_data.Elenco[0].Data.Trim() != "")
                 {
                     dtpIncendio.Checked = true;
+                    dtpIncendio.Format = DateTimePickerFormat.Short;
                     dtpIncendio.Text = _data.Elenco[0].Data;
                 }
 
@@ -104,6 +105,7 @@ namespace DVR
         {
             count--;
             Controls.Remove(listGb[listGb.Count - 1]);
+            listGb[listGb.Count - 1].Dispose();
             listGb.RemoveAt(listGb.Count - 1);
 
             btnAdd.Location = new Point(btnAdd.Left, this.AutoScrollPosition.Y + 89 + count * 70 + count * 3);
@@ -189,6 +191,7 @@ namespace DVR
             }
             else
             {
+                newDate.Format = DateTimePickerFormat.Short;
                 newDate.Text = data;
                 newDate.Checked = true;
             }
@@ -284,8 +287,8 @@ namespace DVR
 
                 if (showmsg) MessageBox.Show("Devi inserire almeno un addetto al Servizio di Antincendio ed Evacuazione.", Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                tbName.Focus();
-                tbName.SelectAll();
+                if (showmsg) tbName.Focus();
+                if (showmsg) tbName.SelectAll();
             }
 
             return false;

@@ -20,7 +20,7 @@ namespace DVR.Tests
             Assert.True(Common.CheckMail(""));
             Assert.True(Common.CheckMail("info@rossi-costruzioni.it"));
             Assert.False(Common.CheckMail("info@rossi"));
-            Assert.False(Common.CheckMail("Info@rossi.it"));
+            Assert.True(Common.CheckMail("Info@Rossi.it"));
         }
 
         [Fact]

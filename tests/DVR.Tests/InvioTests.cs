@@ -37,7 +37,9 @@ namespace DVR.Tests
             servizio.Start();
 
             Form1 form = Aiuti.NuovoForm();
-            form.panelData["daticom"] = Aiuti.Azienda();
+            stDatiCompany azienda = Aiuti.Azienda();
+            azienda.RagSoc = "Rossi & Figli srl";
+            form.panelData["daticom"] = azienda;
             form.mostraSezione("parte2");
             ((ucParte2)form.panelTable["parte2"]).loadData(Aiuti.Parte(8, 4));
             string risposta;
@@ -46,8 +48,8 @@ namespace DVR.Tests
             listener.Stop();
 
             Assert.Equal("Dati ricevuti", risposta);
-            Assert.Contains("&ragsoc=Rossi Costruzioni srl&", ricevuto);
-            Assert.Contains("&mail=info@rossi.it", ricevuto);
+            Assert.Contains("&ragsoc=Rossi+%26+Figli+srl&", ricevuto);
+            Assert.Contains("&mail=info%40rossi.it", ricevuto);
             Assert.Contains("&lper=19", ricevuto);
             Assert.EndsWith("\napplication/x-www-form-urlencoded", ricevuto);
             form.Dispose();

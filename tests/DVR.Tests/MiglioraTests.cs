@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,12 +30,22 @@ namespace DVR.Tests
             Assert.Empty(programma.Controls.Find("gbPericolo3", false));
             Assert.Empty(programma.Controls.Find("lblEmpty", true));
             programma.Controls.Find("tbMisure1", true)[0].Text = "Verifica periodica delle valvole";
+            DateTimePicker data = (DateTimePicker)programma.Controls.Find("dtpData1", true)[0];
+            data.Checked = true;
+            data.Value = new DateTime(2027, 3, 15);
 
             form.mostraSezione("parte1");
             form.mostraSezione("migliora");
             Assert.NotSame(programma, form.panelHome.Controls[0]);
             Assert.Equal("Verifica periodica delle valvole", Testo(form.panelHome.Controls[0], "tbMisure1"));
             Assert.Equal("", Testo(form.panelHome.Controls[0], "tbMisure0"));
+            Assert.Equal(new DateTime(2027, 3, 15).ToShortDateString(), Testo(form.panelHome.Controls[0], "dtpData1"));
+
+            // costruita di nuovo, non tiene i gruppi della volta prima
+            ucMigliora migliora = (ucMigliora)form.panelHome.Controls[0];
+            migliora.createStructure(form);
+            Assert.Equal(3, migliora.Controls.OfType<GroupBox>().Count());
+            Assert.Empty(migliora.Controls.Find("gbPericolo3", false));
             form.Dispose();
         }
     }

@@ -27,6 +27,12 @@ namespace DVR
             _form1 = parent;
             panelParent = parent.panelHome;
 
+            // chiamata di nuovo, ricostruisce i gruppi da capo
+            foreach (GroupBox gb in listGb)
+                gb.Dispose();
+            listGb.Clear();
+            countPer = 0;
+
             stListMigliora[] input;
             if (parent.panelData.Contains("migliora"))
                 input = ((stMigliora)parent.panelData["migliora"]).Lista;
@@ -312,13 +318,17 @@ namespace DVR
             {
                 try
                 {
+                    dtpData.Format = DateTimePickerFormat.Short;
                     dtpData.Text = input[indice].Data;
+                    dtpData.Checked = true;
                 }
                 catch (Exception ex)
                 {
                     Log.LogError("ucMigliora - Formato data", ex);
+                    // data non leggibile: la casella resta vuota invece di mostrare (e poi salvare) la data di oggi
+                    dtpData.Checked = false;
+                    dtp_ValueChanged(dtpData, EventArgs.Empty);
                 }
-                dtpData.Checked = true;
             }
             else
             {
@@ -349,7 +359,7 @@ namespace DVR
             int x = panelParent.Width - (596 + (this.VerticalScroll.Visible ? 20 : 0));
 
             if (countPer > 0)
-                gb.Location = new Point(x > 0 ? x / 2 + 3 : 3, this.AutoScrollPosition.Y + 3 + listGb[countPer - 1].Location.Y + listGb[countPer - 1].Height + 3);
+                gb.Location = new Point(x > 0 ? x / 2 + 3 : 3, 3 + listGb[countPer - 1].Location.Y + listGb[countPer - 1].Height + 3);
             else
                 gb.Location = new Point(x > 0 ? x / 2 + 3 : 3, this.AutoScrollPosition.Y + 3);
             gb.Name = "gbPericolo" + countPer.ToString();

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
@@ -14,7 +16,7 @@ namespace DVR.Data
             Stream TestFileStream = null;
             try
             {
-                TestFileStream = File.OpenWrite(filename);
+                TestFileStream = File.Create(filename);
                 if (TestFileStream != null)
                 {
                     IFormatter formatter = new BinaryFormatter();
@@ -45,6 +47,7 @@ namespace DVR.Data
                 try
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Binder = new TipiDati();
                     d = formatter.Deserialize(TestFileStream);
                 }
                 catch (SerializationException ex)
@@ -62,6 +65,19 @@ namespace DVR.Data
             }
             else
                 return null;
+        }
+
+        // ammette solo i tipi dei dati del DVR: un file venuto da altrove o manomesso non fa ricostruire altri tipi
+        class TipiDati : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type tipo = Type.GetType(typeName + ", " + assemblyName);
+                Type dato = tipo != null && tipo.IsGenericType && tipo.GetGenericTypeDefinition() == typeof(List<>) ? tipo.GetGenericArguments()[0] : tipo;
+                if (tipo == typeof(Hashtable) || (dato != null && dato.Assembly == typeof(Serialize).Assembly))
+                    return tipo;
+                throw new SerializationException("Tipo non ammesso nel file dei dati: " + typeName);
+            }
         }
     }
 }

@@ -140,8 +140,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire la ragione sociale.",
                                         Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbRagSoc.Focus();
-                tbRagSoc.SelectAll();
+                if (showmsg) tbRagSoc.Focus();
+                if (showmsg) tbRagSoc.SelectAll();
                 return false;
             }
             else if (tbSedeleg.Text.Trim() == "")
@@ -149,8 +149,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire la sede legale.",
                                      Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbSedeleg.Focus();
-                tbSedeleg.SelectAll();
+                if (showmsg) tbSedeleg.Focus();
+                if (showmsg) tbSedeleg.SelectAll();
                 return false;
             }
             else if (tbSedeop.Text.Trim() == "")
@@ -158,8 +158,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire la sede operativa.",
                                      Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbSedeop.Focus();
-                tbSedeop.SelectAll();
+                if (showmsg) tbSedeop.Focus();
+                if (showmsg) tbSedeop.SelectAll();
                 return false;
             }
             else if(tbActivity.Text.Trim() == "")
@@ -167,8 +167,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire l'attività economica.",
                                      Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbActivity.Focus();
-                tbActivity.SelectAll();
+                if (showmsg) tbActivity.Focus();
+                if (showmsg) tbActivity.SelectAll();
                 return false;
             }
             else if (tbTitolare.Text.Trim() == "")
@@ -176,8 +176,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire il titolare dell'azienda.",
                                     Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbTitolare.Focus();
-                tbTitolare.SelectAll();
+                if (showmsg) tbTitolare.Focus();
+                if (showmsg) tbTitolare.SelectAll();
                 return false;
             }
             else if (tbDatore.Text.Trim() == "")
@@ -185,8 +185,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire il datore di lavoro.",
                                      Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tbDatore.Focus();
-                tbDatore.SelectAll();
+                if (showmsg) tbDatore.Focus();
+                if (showmsg) tbDatore.SelectAll();
                 return false;
             }
             else if (tb_mail.Text.Trim() == "")
@@ -194,8 +194,8 @@ namespace DVR
                 if (showmsg)
                     MessageBox.Show("Devi inserire un indirizzo mail.",
                                      Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                tb_mail.Focus();
-                tb_mail.SelectAll();
+                if (showmsg) tb_mail.Focus();
+                if (showmsg) tb_mail.SelectAll();
                 return false;
             }
             else
