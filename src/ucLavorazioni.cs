@@ -11,7 +11,7 @@ namespace DVR {
         private Label lblDescr;
         private TextBox tbArea;
         private Label lblArea;
-        private GroupBox gbStrumento;
+        private GroupBox gbLavorazioni;
         private Button btnDelete;
         private TextBox tbSpace;
         private Button btnAdd;
@@ -222,7 +222,7 @@ namespace DVR {
             if (countLav == 0) btnDelete.Visible = false;
         }
 
-        private void ucStrumenti_ClientSizeChanged(object sender, EventArgs e) {
+        private void ucLavorazioni_ClientSizeChanged(object sender, EventArgs e) {
             changePos();
         }
 
@@ -282,7 +282,7 @@ namespace DVR {
             this.lblDescr = new Label();
             this.tbArea = new TextBox();
             this.lblArea = new Label();
-            this.gbStrumento = new GroupBox();
+            this.gbLavorazioni = new GroupBox();
             this.tbMansioni = new TextBox();
             this.label4 = new Label();
             this.tbMaterie = new TextBox();
@@ -295,7 +295,7 @@ namespace DVR {
             this.label1 = new Label();
             this.tbCiclo = new TextBox();
             this.btnConf = new Button();
-            this.gbStrumento.SuspendLayout();
+            this.gbLavorazioni.SuspendLayout();
             this.SuspendLayout();
             // 
             // tbFasi
@@ -354,27 +354,27 @@ namespace DVR {
             this.lblArea.TabIndex = 6;
             this.lblArea.Text = "Area / Reparto / Luogo di lavoro";
             // 
-            // gbStrumento
+            // gbLavorazioni
             // 
-            this.gbStrumento.BackColor = Color.Transparent;
-            this.gbStrumento.Controls.Add(this.tbMansioni);
-            this.gbStrumento.Controls.Add(this.label4);
-            this.gbStrumento.Controls.Add(this.tbMaterie);
-            this.gbStrumento.Controls.Add(this.label3);
-            this.gbStrumento.Controls.Add(this.tbAttrezzature);
-            this.gbStrumento.Controls.Add(this.label2);
-            this.gbStrumento.Controls.Add(this.tbFasi);
-            this.gbStrumento.Controls.Add(this.tbArea);
-            this.gbStrumento.Controls.Add(this.lblFasi);
-            this.gbStrumento.Controls.Add(this.lblArea);
-            this.gbStrumento.Controls.Add(this.lblDescr);
-            this.gbStrumento.Controls.Add(this.tbDescr);
-            this.gbStrumento.Location = new Point(3, 31);
-            this.gbStrumento.Name = "gbStrumento";
-            this.gbStrumento.Size = new Size(590, 454);
-            this.gbStrumento.TabIndex = 8;
-            this.gbStrumento.TabStop = false;
-            this.gbStrumento.Text = "Fase 1";
+            this.gbLavorazioni.BackColor = Color.Transparent;
+            this.gbLavorazioni.Controls.Add(this.tbMansioni);
+            this.gbLavorazioni.Controls.Add(this.label4);
+            this.gbLavorazioni.Controls.Add(this.tbMaterie);
+            this.gbLavorazioni.Controls.Add(this.label3);
+            this.gbLavorazioni.Controls.Add(this.tbAttrezzature);
+            this.gbLavorazioni.Controls.Add(this.label2);
+            this.gbLavorazioni.Controls.Add(this.tbFasi);
+            this.gbLavorazioni.Controls.Add(this.tbArea);
+            this.gbLavorazioni.Controls.Add(this.lblFasi);
+            this.gbLavorazioni.Controls.Add(this.lblArea);
+            this.gbLavorazioni.Controls.Add(this.lblDescr);
+            this.gbLavorazioni.Controls.Add(this.tbDescr);
+            this.gbLavorazioni.Location = new Point(3, 31);
+            this.gbLavorazioni.Name = "gbLavorazioni";
+            this.gbLavorazioni.Size = new Size(590, 454);
+            this.gbLavorazioni.TabIndex = 8;
+            this.gbLavorazioni.TabStop = false;
+            this.gbLavorazioni.Text = "Fase 1";
             // 
             // tbMansioni
             // 
@@ -526,13 +526,13 @@ namespace DVR {
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.tbSpace);
             this.Controls.Add(this.btnAdd);
-            this.Controls.Add(this.gbStrumento);
+            this.Controls.Add(this.gbLavorazioni);
             this.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ucLavorazioni";
             this.Size = new Size(596, 540);
-            this.ClientSizeChanged += new EventHandler(this.ucStrumenti_ClientSizeChanged);
-            this.gbStrumento.ResumeLayout(false);
-            this.gbStrumento.PerformLayout();
+            this.ClientSizeChanged += new EventHandler(this.ucLavorazioni_ClientSizeChanged);
+            this.gbLavorazioni.ResumeLayout(false);
+            this.gbLavorazioni.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

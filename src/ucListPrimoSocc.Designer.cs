@@ -178,7 +178,7 @@ namespace DVR
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "ucListPrimoSocc";
             this.Size = new System.Drawing.Size(596, 141);
-            this.ClientSizeChanged += new System.EventHandler(this.ucListResp_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucListPrimoSocc_ClientSizeChanged);
             this.gbNomina.ResumeLayout(false);
             this.gbNomina.PerformLayout();
             this.ResumeLayout(false);

@@ -200,7 +200,7 @@ namespace DVR
         }
 
         // Al ridimensionamento dell'applicazione aggiorna il contenuto
-        private void ucListResp_ClientSizeChanged(object sender, EventArgs e)
+        private void ucListPrimoSocc_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

@@ -409,7 +409,7 @@ namespace DVR
             }
         }
         
-        private void ucStrumenti_ClientSizeChanged(object sender, EventArgs e)
+        private void ucMigliora_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }
@@ -451,7 +451,7 @@ namespace DVR
             this.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ucMigliora";
             this.Size = new Size(596, 540);
-            this.ClientSizeChanged += new EventHandler(this.ucStrumenti_ClientSizeChanged);
+            this.ClientSizeChanged += new EventHandler(this.ucMigliora_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -305,7 +305,7 @@ namespace DVR
             this.Controls.Add(this.btnConf);
             this.Name = "ucNomine";
             this.Size = new System.Drawing.Size(596, 335);
-            this.ClientSizeChanged += new System.EventHandler(this.ucNorme_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucNomine_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -100,7 +100,7 @@ namespace DVR
             }
         }
 
-        private void ucNorme_ClientSizeChanged(object sender, EventArgs e)
+        private void ucNomine_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

@@ -699,7 +699,7 @@ namespace DVR
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ucParte1";
             this.Size = new System.Drawing.Size(596, 490);
-            this.ClientSizeChanged += new System.EventHandler(this.ucProdotto_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucParte1_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -99,7 +99,7 @@ namespace DVR
             }
         }
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte1_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

@@ -97,7 +97,7 @@ namespace DVR
             }
         }
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte2_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

@@ -98,7 +98,7 @@ namespace DVR
             }
         }
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte3_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

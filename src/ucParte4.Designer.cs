@@ -584,7 +584,7 @@ namespace DVR
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ucParte4";
             this.Size = new System.Drawing.Size(596, 391);
-            this.ClientSizeChanged += new System.EventHandler(this.ucProdotto_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucParte4_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 

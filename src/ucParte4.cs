@@ -95,7 +95,7 @@ namespace DVR
         //--------------------------------------
         #region executed stuff .. not important
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte4_ClientSizeChanged(object sender, EventArgs e)
         {
             //1)spostarsi a sx se il pannello si allarga
             changePos();

@@ -110,7 +110,7 @@ namespace DVR
             }
         }
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte5_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }

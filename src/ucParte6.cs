@@ -198,7 +198,7 @@ namespace DVR
             }
         }
 
-        private void ucProdotto_ClientSizeChanged(object sender, EventArgs e)
+        private void ucParte6_ClientSizeChanged(object sender, EventArgs e)
         {
             changePos();
         }
@@ -1441,7 +1441,7 @@ namespace DVR
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "ucParte6";
             this.Size = new System.Drawing.Size(596, 725);
-            this.ClientSizeChanged += new System.EventHandler(this.ucProdotto_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.ucParte6_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 
