@@ -57,8 +57,8 @@ namespace DVR
                 }
                 for (int i = 1; i < _data.Elenco.Count; i++)
                 {
-                    stPrimoSoc rspp = _data.Elenco[i];
-                    AddNominativo(rspp.Nome, rspp.Data);
+                    stPrimoSoc addetto = _data.Elenco[i];
+                    AddNominativo(addetto.Nome, addetto.Data);
                 }
             }
         }

@@ -13,20 +13,20 @@ namespace DVR
             InitializeComponent();
             XmlDocument xdoc = new XmlDocument();
             xdoc.Load(Application.StartupPath + "/Resources/Pericoli.xml");
-            XmlNode nParent = xdoc.DocumentElement.SelectSingleNode("famiglia[@id='4']");// 'famiglia' è il radice dei nodi children
-            XmlNodeList nNeighbors = nParent.ChildNodes;
+            XmlNode famiglia = xdoc.DocumentElement.SelectSingleNode("famiglia[@id='4']");// 'famiglia' è il radice dei nodi children
+            XmlNodeList pericoli = famiglia.ChildNodes;
 
-            textBox1.Text = nNeighbors[0].InnerText;
-            textBox2.Text = nNeighbors[1].InnerText;
-            textBox3.Text = nNeighbors[2].InnerText;
-            textBox4.Text = nNeighbors[3].InnerText;
-            textBox5.Text = nNeighbors[4].InnerText;
-            textBox6.Text = nNeighbors[5].InnerText;
-            textBox7.Text = nNeighbors[6].InnerText;
-            textBox8.Text = nNeighbors[7].InnerText;
-            textBox9.Text = nNeighbors[8].InnerText;
-            textBox10.Text = nNeighbors[9].InnerText;
-            textBox11.Text = nNeighbors[10].InnerText;
+            textBox1.Text = pericoli[0].InnerText;
+            textBox2.Text = pericoli[1].InnerText;
+            textBox3.Text = pericoli[2].InnerText;
+            textBox4.Text = pericoli[3].InnerText;
+            textBox5.Text = pericoli[4].InnerText;
+            textBox6.Text = pericoli[5].InnerText;
+            textBox7.Text = pericoli[6].InnerText;
+            textBox8.Text = pericoli[7].InnerText;
+            textBox9.Text = pericoli[8].InnerText;
+            textBox10.Text = pericoli[9].InnerText;
+            textBox11.Text = pericoli[10].InnerText;
         }
 
         //---------- inizio metodi ---------------
@@ -103,27 +103,27 @@ namespace DVR
 
         private void textBox_TextChanged(object sender, EventArgs e)
         {
-            TextBox textbox1 = (TextBox)sender;
+            TextBox txt = (TextBox)sender;
             //here is the maximum size of your textbox
-            Size MaxSize = new Size(textbox1.ClientSize.Width, Int32.MaxValue);
+            Size MaxSize = new Size(txt.ClientSize.Width, Int32.MaxValue);
             //here are the options to calculate the size
             TextFormatFlags flags = TextFormatFlags.WordBreak;
 
             int padding = 3;
 
             // Subtract the non-client area of the borders from the control.
-            int slack = textbox1.Height - textbox1.ClientSize.Height;
+            int slack = txt.Height - txt.ClientSize.Height;
             //the size in pixels the text will need is calculated with the MeasureText function
-            MaxSize = TextRenderer.MeasureText(textbox1.Text, textbox1.Font, MaxSize, flags);
+            MaxSize = TextRenderer.MeasureText(txt.Text, txt.Font, MaxSize, flags);
             // Set the height to the height required to contain the text, 
             // taking into account the padding around the control as well 
             // as the slack due to the border style. 
             int h = MaxSize.Height + slack + padding;
 
-            int deltaH = h - textbox1.Height;
-            textbox1.Height = h;
+            int deltaH = h - txt.Height;
+            txt.Height = h;
 
-            int startIndex = this.Controls.GetChildIndex(textbox1);
+            int startIndex = this.Controls.GetChildIndex(txt);
             for (int i = startIndex + 1; i < this.Controls.Count; i++)
             {
                 this.Controls[i].Location =

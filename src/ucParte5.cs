@@ -20,8 +20,8 @@ namespace DVR
             InitializeComponent();
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load(Application.StartupPath + "/Resources/Pericoli.xml");
-            XmlNode xReader = xDoc.DocumentElement.SelectSingleNode("famiglia[@id='5']");
-            XmlNodeList childNodes = xReader.ChildNodes;
+            XmlNode famiglia = xDoc.DocumentElement.SelectSingleNode("famiglia[@id='5']");
+            XmlNodeList childNodes = famiglia.ChildNodes;
             textBox1.Text = childNodes[0].InnerText;
             textBox2.Text = childNodes[1].InnerText;
             textBox3.Text = childNodes[2].InnerText;
@@ -92,9 +92,9 @@ namespace DVR
                 {
                     int off;
                     lblDescr.Left = portion / 2 + 4;
-                    label1.Left = label2.Left = label3.Left = label4.Left = label5.Left = label6.Left = Convert.ToInt32(portion / 2) + 4;
+                    label1.Left = label2.Left = label3.Left = label4.Left = label5.Left = label6.Left = portion / 2 + 4;
                     textBox1.Left = textBox2.Left = textBox3.Left = textBox4.Left = textBox5.Left = textBox6.Left = textBox7.Left = textBox8.Left =
-                        textBox9.Left = textBox10.Left = textBox11.Left = textBox12.Left = textBox13.Left = textBox14.Left = Convert.ToInt32(portion / 2) + 7;
+                        textBox9.Left = textBox10.Left = textBox11.Left = textBox12.Left = textBox13.Left = textBox14.Left = portion / 2 + 7;
                     //
                     off = textBox1.Left + textBox1.Width + 5;
                     ckb1Y.Left = ckb2Y.Left = ckb3Y.Left = ckb4Y.Left = ckb5Y.Left = ckb6Y.Left = ckb7Y.Left = ckb8Y.Left = ckb9Y.Left = ckb10Y.Left = ckb11Y.Left = 
@@ -104,8 +104,8 @@ namespace DVR
                     ckb1N.Left = ckb2N.Left = ckb3N.Left = ckb4N.Left = ckb5N.Left = ckb6N.Left = ckb7N.Left = ckb8N.Left = ckb9N.Left = ckb10N.Left = ckb11N.Left = 
                         ckb12N.Left = ckb13N.Left = ckb14N.Left = off;
                     //
-                    btnConf.Left = Convert.ToInt32(portion / 2) + 7;
-                    tbSpace.Left = Convert.ToInt32(portion / 2) + 3;
+                    btnConf.Left = portion / 2 + 7;
+                    tbSpace.Left = portion / 2 + 3;
                 }
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Imaging;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace DVR {
@@ -9,8 +8,6 @@ namespace DVR {
 
     public ucTessera() {
       InitializeComponent();
-
-      Assembly assembly=Assembly.GetExecutingAssembly();
     }
 
     public stTessera getData() {

@@ -13,15 +13,15 @@ namespace DVR.Data
 
         public static int Save(object classe, String filename)
         {
-            Stream TestFileStream = null;
+            Stream fileStream = null;
             try
             {
-                TestFileStream = File.Create(filename);
-                if (TestFileStream != null)
+                fileStream = File.Create(filename);
+                if (fileStream != null)
                 {
                     IFormatter formatter = new BinaryFormatter();
-                    formatter.Serialize(TestFileStream, classe);
-                    TestFileStream.Close();
+                    formatter.Serialize(fileStream, classe);
+                    fileStream.Close();
                     return 1;
                 }
                 else
@@ -32,8 +32,8 @@ namespace DVR.Data
                 Log.LogError("Serialize-DVRSave", exp);
                 MessageBox.Show("(Code: S01) C'è stato un errore durante la serializzazione; vedere l'eventviewer per maggiori dettagli.",
                     Form1.TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                if (TestFileStream != null)
-                    TestFileStream.Close();
+                if (fileStream != null)
+                    fileStream.Close();
                 return -1;
             }
         }
@@ -42,13 +42,13 @@ namespace DVR.Data
         {
             if (File.Exists(filename)== true)
             {
-                Stream TestFileStream = File.Open(filename, FileMode.Open);
+                Stream fileStream = File.Open(filename, FileMode.Open);
                 Object d = null;
                 try
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
                     formatter.Binder = new TipiDati();
-                    d = formatter.Deserialize(TestFileStream);
+                    d = formatter.Deserialize(fileStream);
                 }
                 catch (SerializationException ex)
                 {
@@ -59,7 +59,7 @@ namespace DVR.Data
                 }
                 finally
                 {
-                    TestFileStream.Close();
+                    fileStream.Close();
                 }
                 return d;
             }
