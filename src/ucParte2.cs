@@ -116,7 +116,7 @@ namespace DVR
             int deltaHeight = newHeight - senderTextBox.Height;
             senderTextBox.Height = newHeight;
 
-            int senderIndex = this.Controls.GetChildIndex((Control)senderTextBox);
+            int senderIndex = this.Controls.GetChildIndex(senderTextBox);
 
             for (int i = senderIndex + 1; i < this.Controls.Count; i++)
             {
